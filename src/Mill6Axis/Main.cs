@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Common.Collections;
 using Common.Resources;
 using Common.Resources.Languages;
 using GalaSoft.MvvmLight.Ioc;

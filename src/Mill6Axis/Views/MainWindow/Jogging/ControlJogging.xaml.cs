@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Shared;
-using Ui.ViewModel;
 
 namespace Mill6Axis.Views.MainWindow.Jogging {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Shared;
-using Shared.Ui;
 using Ui.Helpers;
 
 namespace Mill6Axis.Views.MainWindow.Spindle {
