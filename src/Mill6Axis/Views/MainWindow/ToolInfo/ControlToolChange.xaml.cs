@@ -1,6 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using GalaSoft.MvvmLight.Ioc;
+using Mill6Axis.Toolchange.ViewModel;
 
 namespace Mill6Axis.Views.MainWindow.ToolInfo
 {
@@ -16,6 +18,11 @@ namespace Mill6Axis.Views.MainWindow.ToolInfo
         public ControlToolChange()
         {
             InitializeComponent();
+
+            // The view model may not have been created yet; Main.Deactivate finds it here.
+            if (!SimpleIoc.Default.IsRegistered<ToolchangeViewModel>())
+                SimpleIoc.Default.Register<ToolchangeViewModel>();
+            BtnToolChoiseList.DataContext = SimpleIoc.Default.GetInstance<ToolchangeViewModel>();
         }
 
     }

@@ -1,4 +1,6 @@
 using System.Windows.Controls;
+using GalaSoft.MvvmLight.Ioc;
+using Mill6Axis.Toolchange.ViewModel;
 
 namespace Mill6Axis.Views.MainWindow.ToolInfo {
 	/// <summary>
@@ -11,6 +13,11 @@ namespace Mill6Axis.Views.MainWindow.ToolInfo {
 		/// </summary>
 		public ControlUserToolChange() {
 			InitializeComponent();
+
+			// The view model may not have been created yet; Main.Deactivate finds it here.
+			if (!SimpleIoc.Default.IsRegistered<ToolchangeViewModel>())
+				SimpleIoc.Default.Register<ToolchangeViewModel>();
+			BtnToolChoiseList.DataContext = SimpleIoc.Default.GetInstance<ToolchangeViewModel>();
 		}
 	}
 }
