@@ -17,7 +17,6 @@ namespace Mill9Axis
     private readonly static List<ResourceInfo> s_resourceDictionaries = new List<ResourceInfo>()
                                                                         {
       new ResourceInfo (new Uri  ( @"Mill9Axis_SRC;component/Views/MainWindow/MainWindowMenuControlResources.xaml", UriKind.Relative)),
-      new ResourceInfo (new Uri ( @"Mill9Axis_SRC;component/Views/MainWindow/MainWindowMenuControl.xaml" , UriKind.Relative)),
                                                                         };
 
     /// <summary>
