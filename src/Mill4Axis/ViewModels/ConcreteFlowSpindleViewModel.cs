@@ -26,7 +26,7 @@ namespace Mill4Axis.ViewModels
         /// Checked properties because both read the same control. A new property backed by a PMID
         /// must be added here or its binding never refreshes.
         /// </summary>
-        private readonly Dictionary<CompositeID, string[]> _makeAskMapDictionary = new Dictionary<CompositeID, string[]>
+        private readonly Dictionary<CompositeID, string[]> _propertyNamesByControlId = new Dictionary<CompositeID, string[]>
         {
             { PMID.SpHighId, new[] { "SpHigh" } },
             { PMID.SpLowId, new[] { "SpLow" } },
@@ -67,11 +67,7 @@ namespace Mill4Axis.ViewModels
 
         public double SpHitherCurPercent
         {
-            get
-            {
-                var percent = _pmControls.GetValue(PMID.ConcreteFlowSsoHitherPercent);
-                return percent;
-            }
+            get => _pmControls.GetValue(PMID.ConcreteFlowSsoHitherPercent);
             set
             {
                 // Skips values that match the stored one within the tolerance of
@@ -90,11 +86,7 @@ namespace Mill4Axis.ViewModels
 
         public double SpFartherCurPercent
         {
-            get
-            {
-                var percent = _pmControls.GetValue(PMID.ConcreteFlowSsoFartherPercent);
-                return percent;
-            }
+            get => _pmControls.GetValue(PMID.ConcreteFlowSsoFartherPercent);
             set
             {
                 if (_pmControls.GetValue(PMID.ConcreteFlowSsoFartherPercent).IsApproximatelyEqual(value))
@@ -208,28 +200,25 @@ namespace Mill4Axis.ViewModels
             OnControlActionDone(new ControlAction(PMID.BtnFartherSpPlus, 1.0));
         }
 
-        private void OnControlsUpdatedEvent(object o, EventArgs<HashSet<CompositeID>> e)
+        private void OnControlsUpdatedEvent(object sender, EventArgs<HashSet<CompositeID>> e)
         {
-            var compositeIdSet = e.Data;
-
             // Walks the fixed map instead of the incoming set, so IDs this panel does not show are
             // ignored.
-            foreach (var id in _makeAskMapDictionary.Keys)
+            foreach (var id in _propertyNamesByControlId.Keys)
             {
-                if (!compositeIdSet.Contains(id))
+                if (!e.Data.Contains(id))
                     continue;
 
-                int i;
-                for (i = 0; i < _makeAskMapDictionary[id].Length; i++)
-                    RaisePropertyChanged(_makeAskMapDictionary[id][i]);
+                for (var i = 0; i < _propertyNamesByControlId[id].Length; i++)
+                    RaisePropertyChanged(_propertyNamesByControlId[id][i]);
             }
         }
 
-        private void OnControlActionDone(ControlAction obj)
+        private void OnControlActionDone(ControlAction action)
         {
             // The handler is copied by the null-conditional call, so an unsubscribe between the
             // check and the call cannot throw.
-            ControlActionDone?.Invoke(this, new EventArgs<ControlAction>(obj));
+            ControlActionDone?.Invoke(this, new EventArgs<ControlAction>(action));
         }
     }
 }

@@ -257,7 +257,6 @@ public class ToolchangeViewModel : ViewModelBase, IDialogRequestClose, IControlA
         });
     }
 
-    // Create the OnCloseRequested method to raise the event
     protected virtual void OnCloseRequested(DialogCloseRequestedEventArgs e)
     {
         CloseRequested?.Invoke(this, e);

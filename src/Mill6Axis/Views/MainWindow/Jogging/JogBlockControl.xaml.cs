@@ -36,10 +36,10 @@ namespace Mill6Axis.Views.MainWindow.Jogging {
 
         /// <summary>
         /// The registered name must stay identical to the BtnJogPlusState property name, because
-        /// XAML bindings and the property system look it up by this string.
+        /// XAML bindings and the property system look it up by this name.
         /// </summary>
         public static readonly DependencyProperty BtnJogPlusStateProperty =
-            DependencyProperty.Register("BtnJogPlusState", typeof(bool), typeof(JogBlockControl));
+            DependencyProperty.Register(nameof(BtnJogPlusState), typeof(bool), typeof(JogBlockControl));
 
         /// <summary>
         /// With no metadata the default is false, so the plus button stays disabled until a caller
